@@ -1,0 +1,228 @@
+namespace TrackItBiz110
+{
+    /// <summary>
+    /// <para>Represents a COM helper class that implements the event interface __CopyWorkstation and forwards its calls to the registered delegates.</para>
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class __CopyWorkstation_SinkHelper : __CopyWorkstation
+    {
+        /// <summary>
+        /// Each sink helper holds one delegate of only one kind; the other field stays null.
+        /// </summary>
+        public __CopyWorkstation_WorkstationCopyProgressExEventHandler
+            m_WorkstationCopyProgressExDelegate;
+
+        public __CopyWorkstation_WorkstationCopyCompleteEventHandler
+            m_WorkstationCopyCompleteDelegate;
+
+        /// <summary>
+        /// Cookie returned by Advise; Unadvise needs it to disconnect this sink.
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// The Cancel flag is passed by reference so a handler's change is returned to the copying
+        /// component.
+        /// </summary>
+        public void WorkstationCopyProgressEx(int lngPageName, int lngPageID,
+            short nPercent, short nOverall, ref bool Cancel)
+        {
+            if (m_WorkstationCopyProgressExDelegate != null)
+            {
+                m_WorkstationCopyProgressExDelegate(lngPageName, lngPageID, nPercent, nOverall, ref Cancel);
+            }
+        }
+
+
+        public void WorkstationCopyComplete(int lngDestination, int lngSource)
+        {
+            if (m_WorkstationCopyCompleteDelegate != null)
+            {
+                m_WorkstationCopyCompleteDelegate(lngDestination, lngSource);
+            }
+        }
+
+
+        /// <summary>
+        /// Internal, so sinks are only made by the event provider.
+        /// </summary>
+        internal __CopyWorkstation_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_WorkstationCopyProgressExDelegate = null;
+            m_WorkstationCopyCompleteDelegate = null;
+        }
+    }  
+    
+    
+    /// <summary>
+    /// <para>Provides 'event source' functionality for COM classes that are coclasses of COM interface named CopyWorkstation. Use this class to help provide 'event subscriber' a strongly-typed conection point to which they can connect/disconnect.</para>
+    /// </summary>
+    internal sealed partial class __CopyWorkstation_EventProvider :
+        __CopyWorkstation_Event, System.IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer
+            m_ConnectionPointContainer;
+
+        private System.Collections.ArrayList
+            m_aEventSinkHelpers;
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint
+            m_ConnectionPoint;
+
+
+        /// <summary>
+        /// Looks up the connection point for the event interface and creates the sink list; called
+        /// lazily on the first subscription.
+        /// </summary>
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint  tempConnectionPoint = null;
+            System.Guid                    tempGuid;
+
+
+            tempGuid = new System.Guid(new byte[]
+ { 0xD5, 0x10, 0xB3, 0x3F, 0x3C, 0x23, 0x85, 0x4E, 0x9D, 0x22, 0x57, 0xB6, 0x5B, 0x1A, 0xEB, 0xD0}
+ );
+
+            // If the container has no connection point for this id, Advise later fails on a null
+            // reference.
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+
+        public void add_WorkstationCopyProgressEx(__CopyWorkstation_WorkstationCopyProgressExEventHandler value)
+        {
+            __CopyWorkstation_SinkHelper  tempSinkHelper;
+            int                           dwTempCookie;
+
+            // Locks the provider so concurrent subscribe and unsubscribe calls do not corrupt the
+            // sink list or connection point.
+            lock(this)
+            {
+                if (m_ConnectionPoint == null)
+                    Init();
+                tempSinkHelper = new __CopyWorkstation_SinkHelper();
+                dwTempCookie = 0;
+                // Every subscription gets its own sink and its own COM connection, so one handler
+                // is one Advise call.
+                m_ConnectionPoint.Advise(tempSinkHelper, out dwTempCookie);
+                tempSinkHelper.m_dwCookie = dwTempCookie;
+                tempSinkHelper.m_WorkstationCopyProgressExDelegate = value;
+                m_aEventSinkHelpers.Add(tempSinkHelper);
+            }
+        }
+
+
+        public void remove_WorkstationCopyProgressEx(__CopyWorkstation_WorkstationCopyProgressExEventHandler value)
+        {
+            int                           nIndex, nCount;
+            __CopyWorkstation_SinkHelper  tempSinkHelper;
+
+            lock(this)
+            {
+                // A null list means nothing is subscribed, or the last sink has already been
+                // removed.
+                if (m_aEventSinkHelpers == null) return;
+                nCount = m_aEventSinkHelpers.Count;
+                for (nIndex = 0; nIndex < nCount; nIndex++)
+                {
+                    tempSinkHelper = (__CopyWorkstation_SinkHelper)m_aEventSinkHelpers[nIndex];
+                    // Removes only the first matching sink; a handler added twice must be removed
+                    // twice.
+                    if (tempSinkHelper.m_WorkstationCopyProgressExDelegate != null && tempSinkHelper.m_WorkstationCopyProgressExDelegate.Equals(value))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(nIndex);
+                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                        // nCount was taken before RemoveAt, so 1 means the list is now empty and
+                        // the connection point is released.
+                        if (nCount <= 1)
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+
+        public void add_WorkstationCopyComplete(__CopyWorkstation_WorkstationCopyCompleteEventHandler value)
+        {
+            __CopyWorkstation_SinkHelper  tempSinkHelper;
+            int                           dwTempCookie;
+
+            lock(this)
+            {
+                if (m_ConnectionPoint == null)
+                    Init();
+                tempSinkHelper = new __CopyWorkstation_SinkHelper();
+                dwTempCookie = 0;
+                m_ConnectionPoint.Advise(tempSinkHelper, out dwTempCookie);
+                tempSinkHelper.m_dwCookie = dwTempCookie;
+                tempSinkHelper.m_WorkstationCopyCompleteDelegate = value;
+                m_aEventSinkHelpers.Add(tempSinkHelper);
+            }
+        }
+
+
+        /// <summary>
+        /// Same logic as remove_WorkstationCopyProgressEx, matching on the completion delegate.
+        /// </summary>
+        public void remove_WorkstationCopyComplete(__CopyWorkstation_WorkstationCopyCompleteEventHandler value)
+        {
+            int                           nIndex, nCount;
+            __CopyWorkstation_SinkHelper  tempSinkHelper;
+
+            lock(this)
+            {
+                if (m_aEventSinkHelpers == null) return;
+                nCount = m_aEventSinkHelpers.Count;
+                for (nIndex = 0; nIndex < nCount; nIndex++)
+                {
+                    tempSinkHelper = (__CopyWorkstation_SinkHelper)m_aEventSinkHelpers[nIndex];
+                    if (tempSinkHelper.m_WorkstationCopyCompleteDelegate != null && tempSinkHelper.m_WorkstationCopyCompleteDelegate.Equals(value))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(nIndex);
+                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                        if (nCount <= 1)
+                        {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// The container is cast at once, so a non-COM object fails here rather than on first
+        /// subscription.
+        /// </summary>
+        public __CopyWorkstation_EventProvider(object container)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+        }
+
+
+        /// <summary>
+        /// Dispose runs the same cleanup as finalization and then suppresses the finalizer so it
+        /// does not run twice.
+        /// </summary>
+        public void Dispose()
+        {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+
+}
