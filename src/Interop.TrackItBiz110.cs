@@ -130,19 +130,14 @@ namespace TrackItBiz110
     public class SQLToolClass : _SQLTool, SQLTool
     {
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027072)]
-        public virtual extern SecurityServer.BOSIConfig Config {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027072)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027072)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.Interface)]
-            set;
-        }
+        public virtual extern void set_Config([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref SecurityServer.BOSIConfig p0);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027072)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern SecurityServer.BOSIConfig get_Config();
         
         /// <summary>
         /// The name crosses as a BSTR and comes back as a new string. The argument itself is not
@@ -297,23 +292,18 @@ namespace TrackItBiz110
         /// <summary>
         /// Same DispId as let_BOSIConfig below; both address one dispatch member.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027072)]
-        public virtual extern SecurityServer.BOSIConfig BOSIConfig {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027072)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027072)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.Interface)]
-            set;
-        }
+        public virtual extern void set_BOSIConfig([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref SecurityServer.BOSIConfig p0);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027072)]
         public virtual extern void let_BOSIConfig([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref SecurityServer.BOSIConfig p0);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027072)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern SecurityServer.BOSIConfig get_BOSIConfig();
         
         /// <summary>
         /// Returns a Config interface scoped to the given session.
@@ -384,6 +374,13 @@ namespace TrackItBiz110
         [DispId(1610809353)]
         void TraceMsg([In] [MarshalAs(UnmanagedType.BStr)] string Msg);
     }
+
+    [ComImportAttribute()]
+    [GuidAttribute("16EF78FA-42D6-4C81-BB09-88EB611BC22D")]
+    [CoClassAttribute(typeof(AuditComponentClass))]
+    public interface AuditComponent : _AuditComponent
+    {
+    }
     
     /// <summary>
     /// Dual interface as well. Declaration order defines the vtable, so keep it as is.
@@ -411,6 +408,13 @@ namespace TrackItBiz110
             "Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
     }
+
+    [ComImportAttribute()]
+    [GuidAttribute("D659A88E-C58B-4E55-99D0-F6DB8E2E7EC9")]
+    [CoClassAttribute(typeof(AuditComponentTypeClass))]
+    public interface AuditComponentType : _AuditComponentType
+    {
+    }
     
     /// <summary>
     /// Dual interface. Member order is fixed by the vtable.
@@ -436,5 +440,39 @@ namespace TrackItBiz110
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, " +
             "Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
+    }
+
+    [ComImportAttribute()]
+    [GuidAttribute("610A3749-F0C5-40EB-A91D-12E9B126AE3D")]
+    [CoClassAttribute(typeof(AuditsClass))]
+    public interface Audits : _Audits
+    {
+    }
+
+    /// <summary>
+    /// An entry of an audit component, returned by _AuditComponent.get_Entry2; no member is called.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("B4BDC775-87DE-407B-872C-25A6B9C3A5F3")]
+    public interface Item
+    {
+    }
+
+    /// <summary>
+    /// One audit, returned by _Audits.GetAuditByID; no member is called.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("7FED26D3-E4D2-41E9-9DA0-4B7F5EB2A9E1")]
+    public interface Audit
+    {
+    }
+
+    /// <summary>
+    /// The ID generator that NameValuePairUDTEx.oIDGenerator points at; no member is called.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("F14076EB-59C7-4604-9771-D51ADFB5D090")]
+    public interface IIncrementer
+    {
     }
 }

@@ -204,6 +204,17 @@ namespace TrackItBiz110 {
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(1610809348), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void CopyWorkstationAuditData([System.Runtime.InteropServices.In] int lngSourceWsNum, [System.Runtime.InteropServices.In] int lngDestWsNum, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref ADODB.Connection oConnection);
+		/// <summary>
+		/// The event members of __CopyWorkstation_Event; the runtime routes them to the event provider.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_WorkstationCopyProgressEx(__CopyWorkstation_WorkstationCopyProgressExEventHandler value);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_WorkstationCopyProgressEx(__CopyWorkstation_WorkstationCopyProgressExEventHandler value);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_WorkstationCopyComplete(__CopyWorkstation_WorkstationCopyCompleteEventHandler value);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_WorkstationCopyComplete(__CopyWorkstation_WorkstationCopyCompleteEventHandler value);
 	}
 
 

@@ -20,4 +20,10 @@ namespace TrackItBiz110 {
         [return: MarshalAs(UnmanagedType.BStr)]
         string ComputeBufferCRC32([In()] [MarshalAs(UnmanagedType.BStr)] string Source);
     }
+
+    [ComImport()]
+    [Guid("8E2D0850-871C-4035-9EB1-4743E8AFA9EA")]
+    [CoClass(typeof(CRC32Class))]
+    public interface CRC32 : _CRC32 {
+    }
 }

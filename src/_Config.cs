@@ -44,4 +44,10 @@ namespace TrackItBiz110 {
         [DispId(1610809351)]
         void Save();
     }
+
+    [ComImport()]
+    [Guid("1BF1FABA-59F9-43CC-BC04-B703388E2A7D")]
+    [CoClass(typeof(ConfigClass))]
+    public interface Config : _Config {
+    }
 }

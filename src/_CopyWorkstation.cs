@@ -36,4 +36,10 @@ namespace TrackItBiz110 {
         [DispId(1610809348)]
         void CopyWorkstationAuditData([In()] int lngSourceWsNum, [In()] int lngDestWsNum, [In()] [Out()] [Optional()] [MarshalAs(UnmanagedType.Interface)] ref Connection oConnection);
     }
+
+    [ComImport()]
+    [Guid("DDBC2D5F-925B-4921-BF57-B98C9F75F554")]
+    [CoClass(typeof(CopyWorkstationClass))]
+    public interface CopyWorkstation : _CopyWorkstation, __CopyWorkstation_Event {
+    }
 }

@@ -31,4 +31,10 @@ namespace TrackItBiz110 {
             "d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
     }
+
+    [ComImport()]
+    [Guid("C13C6321-E472-40C9-AA81-C7956A2871AD")]
+    [CoClass(typeof(FileCapturesClass))]
+    public interface FileCaptures : _FileCaptures {
+    }
 }

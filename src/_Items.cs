@@ -32,4 +32,10 @@ namespace TrackItBiz110 {
             "d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
     }
+
+    [ComImport()]
+    [Guid("567B9E16-5E10-4229-AB39-A97E45A006C2")]
+    [CoClass(typeof(ItemsClass))]
+    public interface Items : _Items {
+    }
 }

@@ -18,4 +18,10 @@ namespace TrackItBiz110 {
         [DispId(1610809354)]
         bool IsValid();
     }
+
+    [ComImport()]
+    [Guid("77CA11F3-B091-4CD4-8E05-FC674662126D")]
+    [CoClass(typeof(LicenseClass))]
+    public interface License : _License {
+    }
 }

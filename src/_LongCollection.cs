@@ -38,4 +38,10 @@ namespace TrackItBiz110 {
         [DispId(0)]
         int Item([In()] int nIndex);
     }
+
+    [ComImport()]
+    [Guid("F667DBBD-2F5B-4E4B-9803-61AC1DA6B3D4")]
+    [CoClass(typeof(LongCollectionClass))]
+    public interface LongCollection : _LongCollection {
+    }
 }

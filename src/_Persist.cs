@@ -62,4 +62,10 @@ namespace TrackItBiz110 {
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetUserName([In()] [MarshalAs(UnmanagedType.BStr)] string szTISessionID);
     }
+
+    [ComImport()]
+    [Guid("82F5B1A9-8C69-4C75-85A5-462CC1C0F3B6")]
+    [CoClass(typeof(PersistClass))]
+    public interface Persist : _Persist {
+    }
 }

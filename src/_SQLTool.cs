@@ -34,4 +34,10 @@ namespace TrackItBiz110 {
         [return: MarshalAs(UnmanagedType.BStr)]
         string EscapeSQLObject([In()] [MarshalAs(UnmanagedType.BStr)] string sSQLObject);
     }
+
+    [ComImport()]
+    [Guid("25562CA5-751B-4DCB-B031-67ABB36F24BA")]
+    [CoClass(typeof(SQLToolClass))]
+    public interface SQLTool : _SQLTool {
+    }
 }

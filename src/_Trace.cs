@@ -19,4 +19,10 @@ namespace TrackItBiz110 {
         [DispId(1610809345)]
         void TraceMsg([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Msg);
     }
+
+    [ComImport()]
+    [Guid("97F10D7D-E191-48F9-91E1-CC2F4D4BAB3D")]
+    [CoClass(typeof(TraceClass))]
+    public interface Trace : _Trace {
+    }
 }

@@ -22,4 +22,10 @@ namespace TrackItBiz110 {
         [DispId(1610809344)]
         void DeleteWorkstation([In()] int WorkstationNumber, [In()] bool bHistoryLog, [In()] [MarshalAs(UnmanagedType.BStr)] string sUserID);
     }
+
+    [ComImport()]
+    [Guid("A9F16396-24E6-4953-A053-82D4335C6740")]
+    [CoClass(typeof(WorkstationManagerClass))]
+    public interface WorkstationManager : _WorkstationManager {
+    }
 }

@@ -57,4 +57,22 @@ namespace TrackItBiz110 {
     /// </summary>
     [ComVisible(false)]
     public delegate void __CopyWorkstation_WorkstationCopyCompleteEventHandler([In()] int nSourceWorkstationID, [In()] int nWorkstationsCreated);
+
+    /// <summary>
+    /// The caller's side of the two events: each handler added here becomes one sink that the
+    /// event provider advises on the component's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(__CopyWorkstation), typeof(__CopyWorkstation_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __CopyWorkstation_Event {
+        
+        void add_WorkstationCopyProgressEx(__CopyWorkstation_WorkstationCopyProgressExEventHandler value);
+        
+        void remove_WorkstationCopyProgressEx(__CopyWorkstation_WorkstationCopyProgressExEventHandler value);
+        
+        void add_WorkstationCopyComplete(__CopyWorkstation_WorkstationCopyCompleteEventHandler value);
+        
+        void remove_WorkstationCopyComplete(__CopyWorkstation_WorkstationCopyCompleteEventHandler value);
+    }
 }
