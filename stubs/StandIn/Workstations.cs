@@ -1,11 +1,13 @@
 // Stand-in for the native component's workstation classes: deleting and copying workstations,
-// and the collection of numbers that a copy returns.
+// the collection of numbers that a copy returns, and the copy events.
 namespace StandIn {
 
+    using System;
     using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
     using ADODB;
     using SecurityServer;
     using TrackItBiz110;
@@ -43,11 +45,39 @@ namespace StandIn {
         }
     }
 
+    /// <summary>
+    /// Also the connection-point container for the copy events of __CopyWorkstation.
+    /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public class CopyWorkstationStandIn : _CopyWorkstation {
+    public class CopyWorkstationStandIn : _CopyWorkstation, IConnectionPointContainer {
+        readonly Dictionary<int, __CopyWorkstation> m_Sinks = new Dictionary<int, __CopyWorkstation>();
+        int m_NextCookie;
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) {
+            throw new NotImplementedException();
+        }
+
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) {
+            ppCP = null;
+            if (riid != typeof(__CopyWorkstation).GUID)
+                throw new COMException("No such connection point.", unchecked((int)0x80040200));
+            ppCP = (IConnectionPoint)ConnectionPoint.Create(this);
+        }
+
+        internal int Advise(__CopyWorkstation sink) {
+            m_Sinks[++m_NextCookie] = sink;
+            return m_NextCookie;
+        }
+
+        internal bool Unadvise(int cookie) {
+            return m_Sinks.Remove(cookie);
+        }
 
         public LongCollection CopyWorkstation(ref BOSIConfig oBOSIConfig, int lngSourceWsNum, short nCopyCount, bool bCopyComponents) {
+            if (!Database.Workstations.ContainsKey(lngSourceWsNum))
+                foreach (__CopyWorkstation sink in m_Sinks.Values.ToList())
+                    sink.WorkstationCopyComplete(lngSourceWsNum, -1);
             Workstation source = Database.FindWorkstation(lngSourceWsNum);
             var copies = new List<int>();
             for (short nCopy = 1; nCopy <= nCopyCount; nCopy++) {
@@ -57,7 +87,17 @@ namespace StandIn {
                     copy.Components.AddRange(source.Components);
                 Database.Workstations[number] = copy;
                 copies.Add(number);
+                bool bStopCopy = false;
+                foreach (__CopyWorkstation sink in m_Sinks.Values.ToList())
+                    sink.WorkstationCopyProgressEx(lngSourceWsNum, number, nCopy, nCopyCount, ref bStopCopy);
+                if (bStopCopy) {
+                    Database.Workstations.Remove(number);
+                    copies.Remove(number);
+                    break;
+                }
             }
+            foreach (__CopyWorkstation sink in m_Sinks.Values.ToList())
+                sink.WorkstationCopyComplete(lngSourceWsNum, copies.Count);
             return new LongCollectionStandIn(copies);
         }
 
