@@ -22,24 +22,24 @@ namespace TrackItBiz110
         public int m_dwCookie;
 
         /// <summary>
-        /// The Cancel flag is passed by reference so a handler's change is returned to the copying
+        /// The bStopCopy flag is passed by reference so a handler's change is returned to the copying
         /// component.
         /// </summary>
-        public void WorkstationCopyProgressEx(int lngPageName, int lngPageID,
-            short nPercent, short nOverall, ref bool Cancel)
+        public void WorkstationCopyProgressEx(int nSourceWorkstationID, int nNewWorkstationID,
+            short nCurrentCopyCount, short nTotalCopiesToMake, ref bool bStopCopy)
         {
             if (m_WorkstationCopyProgressExDelegate != null)
             {
-                m_WorkstationCopyProgressExDelegate(lngPageName, lngPageID, nPercent, nOverall, ref Cancel);
+                m_WorkstationCopyProgressExDelegate(nSourceWorkstationID, nNewWorkstationID, nCurrentCopyCount, nTotalCopiesToMake, ref bStopCopy);
             }
         }
 
 
-        public void WorkstationCopyComplete(int lngDestination, int lngSource)
+        public void WorkstationCopyComplete(int nSourceWorkstationID, int nWorkstationsCreated)
         {
             if (m_WorkstationCopyCompleteDelegate != null)
             {
-                m_WorkstationCopyCompleteDelegate(lngDestination, lngSource);
+                m_WorkstationCopyCompleteDelegate(nSourceWorkstationID, nWorkstationsCreated);
             }
         }
 
