@@ -78,7 +78,6 @@ namespace TrackItBiz110
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint  tempConnectionPoint = null;
             System.Guid                    tempGuid;
 
 
@@ -88,8 +87,7 @@ namespace TrackItBiz110
 
             // If the container has no connection point for this id, Advise later fails on a null
             // reference.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -97,7 +95,6 @@ namespace TrackItBiz110
         public void add_WorkstationCopyProgressEx(__CopyWorkstation_WorkstationCopyProgressExEventHandler value)
         {
             __CopyWorkstation_SinkHelper  tempSinkHelper;
-            int                           dwTempCookie;
 
             // Locks the provider so concurrent subscribe and unsubscribe calls do not corrupt the
             // sink list or connection point.
@@ -106,11 +103,9 @@ namespace TrackItBiz110
                 if (m_ConnectionPoint == null)
                     Init();
                 tempSinkHelper = new __CopyWorkstation_SinkHelper();
-                dwTempCookie = 0;
                 // Every subscription gets its own sink and its own COM connection, so one handler
                 // is one Advise call.
-                m_ConnectionPoint.Advise(tempSinkHelper, out dwTempCookie);
-                tempSinkHelper.m_dwCookie = dwTempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_WorkstationCopyProgressExDelegate = value;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -155,16 +150,13 @@ namespace TrackItBiz110
         public void add_WorkstationCopyComplete(__CopyWorkstation_WorkstationCopyCompleteEventHandler value)
         {
             __CopyWorkstation_SinkHelper  tempSinkHelper;
-            int                           dwTempCookie;
 
             lock(this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
                 tempSinkHelper = new __CopyWorkstation_SinkHelper();
-                dwTempCookie = 0;
-                m_ConnectionPoint.Advise(tempSinkHelper, out dwTempCookie);
-                tempSinkHelper.m_dwCookie = dwTempCookie;
+                m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_WorkstationCopyCompleteDelegate = value;
                 m_aEventSinkHelpers.Add(tempSinkHelper);
             }
