@@ -61,7 +61,7 @@ namespace StandIn {
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) {
             ppCP = null;
             if (riid != typeof(__CopyWorkstation).GUID)
-                throw new COMException("No such connection point.", unchecked((int)0x80040200));
+                throw new COMException("No such connection point.", ConnectionPoint.CONNECT_E_NOCONNECTION);
             ppCP = (IConnectionPoint)ConnectionPoint.Create(this);
         }
 
