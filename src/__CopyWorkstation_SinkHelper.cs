@@ -81,9 +81,7 @@ namespace TrackItBiz110
             System.Guid                    tempGuid;
 
 
-            tempGuid = new System.Guid(new byte[]
- { 0xD5, 0x10, 0xB3, 0x3F, 0x3C, 0x23, 0x85, 0x4E, 0x9D, 0x22, 0x57, 0xB6, 0x5B, 0x1A, 0xEB, 0xD0}
- );
+            tempGuid = typeof(__CopyWorkstation).GUID;
 
             // If the container has no connection point for this id, Advise later fails on a null
             // reference.
